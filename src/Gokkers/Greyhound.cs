@@ -1,0 +1,55 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Gokkers
+{
+    class Greyhound
+    {
+        public int StartingPosition = 0;
+        public PictureBox MyPictureBox = null;
+        public bool isWinner { get; set; } = false;
+        public int Location = 0;
+        public int RacetrackLength;
+        public Random Randomizer;
+        public int distance;
+
+        public bool Run()
+        {
+            distance = Randomizer.Next(1, 5);
+            int Run = RacetrackLength - 140;
+            if (Location > Run)
+            {
+                 isWinner = true;
+                return true;
+
+            }
+            else
+            {
+                Point p = MyPictureBox.Location;
+                p.X += distance;
+                MyPictureBox.Location = p;
+                Location = p.X;
+                isWinner = false;
+                return false;
+            }
+         
+        }
+
+        public void TakeStartingPosition()
+        {
+            try
+            {
+                Location = 0;
+                isWinner = false;
+                Point p = MyPictureBox.Location;
+                p.X = 0;
+                MyPictureBox.Location = p;
+            }
+            catch
+            {
+                MessageBox.Show("De honden staan al klaar");
+            }
+        }
+    }
+}
