@@ -22,7 +22,7 @@ namespace gokkers
         }
         public int PayOut(int Winner)
         {
-            return -1;
+            return Lizard == Winner ? Amount : -Amount;
         }
     }
 }

@@ -2,9 +2,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace Gokkers
+namespace gokkers
 {
-    class Greyhound
+    class Lizard
     {
         public int StartingPosition = 0;
         public PictureBox MyPictureBox = null;
@@ -14,8 +14,15 @@ namespace Gokkers
         public Random Randomizer;
         public int distance;
 
-        public bool Run()
+        public Lizard(PictureBox myPictureBox)
         {
+            MyPictureBox = myPictureBox;
+            RacetrackLength = myPictureBox.FindForm().Width;
+        }
+
+        public bool Run(Random randomizer)
+        {
+            Randomizer = randomizer;
             distance = Randomizer.Next(1, 5);
             int Run = RacetrackLength - 140;
             if (Location > Run)
