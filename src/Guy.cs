@@ -27,7 +27,8 @@ namespace gokkers
 
         public void PlaceBet(int amount, int lizard)
         {
-            MyBet = new Bet(this) { Amount = amount, Lizard = lizard };
+            if (amount <= Cash)
+                MyBet = new Bet(this) { Amount = amount, Lizard = lizard };
         }
 
         public void ClearBet()

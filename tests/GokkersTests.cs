@@ -111,6 +111,10 @@ namespace gokkers
             guy.PlaceBet(5, 3);
             guy.Collect(2);
             Assert.Equal("Fer's saldo: 105 euro", money.Text);
+            Guy poor = new Guy("Lidy", 10, new Label(), money);
+            poor.PlaceBet(15, 3);
+            poor.Collect(2);
+            Assert.Equal("Lidy's saldo: 10 euro", money.Text);
         }
 
         [Fact]
