@@ -24,8 +24,7 @@ namespace gokkers
         {
             Randomizer = randomizer;
             distance = Randomizer.Next(1, 5);
-            int Run = RacetrackLength - 140;
-            if (Location > Run)
+            if (Location > RacetrackLength - 140)
             {
                  isWinner = true;
                 return true;
